@@ -1,0 +1,8 @@
+namespace TVPlayer
+{
+	public enum InformationPanelDisplayModes
+	{
+		ShowOnchannelChange
+	}
+
+}//namespace TVPlayer

@@ -74,9 +74,11 @@ namespace TVPlayer
 				return new Configuration() ;
 			}
 			XmlSerializer ser = new XmlSerializer(typeof(Configuration));
-			TextReader reader = new StreamReader( GetFilename() );
-			Configuration conf = (Configuration)ser.Deserialize(reader);
-			reader.Close();
+			Configuration conf;
+			using (TextReader reader = new StreamReader( GetFilename() ))
+			{
+				conf = (Configuration)ser.Deserialize(reader);
+			}
 			// Set after deserializing because this flag is not stored in the XML.
 			conf.initialized=true;
 			return conf;

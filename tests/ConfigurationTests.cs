@@ -8,7 +8,8 @@ namespace TVPlayer
 		[Fact]
 		public void SaveThenLoadKeepsTheSettings()
 		{
-			File.Delete(Configuration.GetFilename());
+			File.WriteAllText(Configuration.GetFilename(),"<Configuration");
+			Assert.Throws<System.InvalidOperationException>(() => Configuration.Load());
 			Configuration cfg=new Configuration();
 			cfg.ConnectOnStartup=true;
 			cfg.MediaPortalServer="tvserver";
